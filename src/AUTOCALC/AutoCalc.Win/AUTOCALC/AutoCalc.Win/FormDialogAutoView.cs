@@ -2,22 +2,20 @@ using System;
 
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Infragistics.Shared;
 using Infragistics.Win.UltraWinToolbars;
 using DAG.Views.Gantt;
 using DAG.Views.Gantt.Data;
 using DAG.Views.Gantt.Windows.Forms;
 using DAG.Views.Windows.Forms;
-using Allabex.Core.Utils;
-using Allabex.Core.WinViews.Forms;
-using Allabex.Revizor.Misc;
-using Allabex.Revizor.DomainObjects.AutoCalc;
-using Allabex.Revizor.DomainControllers;
+using Keysystems.Core.Utils;
+using Keysystems.Core.WinViews.Forms;
+using Keysystems.Revizor.Misc;
+using Keysystems.Revizor.DomainObjects.AutoCalc;
+using Keysystems.Revizor.DomainControllers;
 
-using Allabex.Revizor.Win.Forms;
-using Allabex.Revizor.Win.UI;
+using Keysystems.Revizor.Win.Forms;
+using Keysystems.Revizor.Win.UI;
 
-using Allabex.Core.Resources.Texts;
 
 namespace AutoCalc.Win
 {
@@ -141,6 +139,7 @@ namespace AutoCalc.Win
 			{
 				ErrorHelper.ShowAndLogError("Ошибка при создании модели просмотра результата автопланирования", ex);
 			}
+			ShowChart("BUTTON_GANTT");
 		}
 
 		private HierarchyChart GetChart()
