@@ -21,8 +21,6 @@ namespace DAG.Views.Gantt
     /// </summary>
     public interface IResource
     {
-        int ID { get; }
-        string Name { get; }
     }
 }
 

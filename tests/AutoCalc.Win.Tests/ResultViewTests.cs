@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using AutoCalc.Win.Plugins;
+using DAG.Views.Gantt.Data;
 using DAG.Views.Gantt.Windows.Forms;
 using Keysystems.Revizor.DomainControllers;
 using Keysystems.Revizor.DomainControllers.AutoCalc;
@@ -16,20 +17,14 @@ namespace AutoCalc.Win.Tests
     {
         private const string Title = "Просмотр результата автопланирования";
 
-        private static PlanListController Plc()
-        {
-            return new PlanListController
-            {
-                DT1 = TestData.DT1, DT2 = TestData.DT2, APR = AutoPlanController.Get(TestData.Parameters())
-            };
-        }
-
         /// <summary>
         /// Runs the plug-in as the host does and acts on the view it opens.
         /// </summary>
         private static void WithView(Action<Form> act)
         {
-            Ui.Run(() => new AutoPlanResultView().Execute(Plc()), Title, form =>
+            PlanListController plc = TestData.Plc();
+            plc.APR = AutoPlanController.Get(TestData.Parameters());
+            Ui.Run(() => new AutoPlanResultView().Execute(plc), Title, form =>
             {
                 act(form);
                 form.Close();
@@ -100,7 +95,7 @@ namespace AutoCalc.Win.Tests
                 Action<int> clickAt = y => onMouseClick.Invoke(schedule, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 50, y, 0) });
 
                 clickAt(5);
-                Assert.Equal("Иванов", load.Resource.Name);
+                Assert.Equal("Иванов", ((Resource)load.Resource).Name);
                 clickAt(schedule.Height - 5);
                 Assert.Null(load.Resource);
             });
@@ -140,7 +135,7 @@ namespace AutoCalc.Win.Tests
         [Fact]
         public void ViewButton_ShowsOnlyTheFirstPlanSection()
         {
-            var plc = new PlanListController { DT1 = TestData.DT1, DT2 = TestData.DT2 };
+            PlanListController plc = TestData.Plc();
             Ui.Run(() => WinAutoPlan.Run(TestData.Parameters(), plc), "Автоплан - показатели", form =>
             {
                 Assert.Equal(1, form.Find<DictEditor>("dictPlan").Link);

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using Keysystems.Revizor.DomainControllers;
 using Keysystems.Revizor.DomainObjects.AutoCalc;
 using Keysystems.Revizor.Misc;
 using Xunit;
@@ -14,6 +15,11 @@ namespace AutoCalc.Win.Tests
     {
         public static readonly DateTime DT1 = new DateTime(2027, 1, 1);
         public static readonly DateTime DT2 = new DateTime(2027, 12, 31);
+
+        public static PlanListController Plc()
+        {
+            return new PlanListController { DT1 = DT1, DT2 = DT2 };
+        }
 
         /// <summary>
         /// Five orgs: A revised, B planned, candidates C and E that fit into MaxFRV 80, D past it.

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Keysystems.Revizor.DomainControllers;
 using Keysystems.Revizor.DomainControllers.AutoCalc;
 using Keysystems.Revizor.Win.Misc;
 using Keysystems.Revizor.Win.Panels;
@@ -15,15 +14,10 @@ namespace AutoCalc.Win.Tests
     {
         private const string Title = "Автоплан - показатели";
 
-        private static PlanListController Plc()
-        {
-            return new PlanListController { DT1 = TestData.DT1, DT2 = TestData.DT2 };
-        }
-
         [Fact]
         public void Run_ShowsTheFiguresOfTheSelection()
         {
-            Ui.Run(() => WinAutoPlan.Run(TestData.Parameters(), Plc()), Title, form =>
+            Ui.Run(() => WinAutoPlan.Run(TestData.Parameters(), TestData.Plc()), Title, form =>
             {
                 Func<string, KSLabel> label = name => form.Find<KSLabel>(name);
                 // C and E fit into MaxFRV beside A and B, D does not.
@@ -64,7 +58,7 @@ namespace AutoCalc.Win.Tests
                 Tuple.Create("Отмена", AutoPlanResultState.Undefined)
             })
             {
-                AutoPlanResult result = Ui.Run(() => WinAutoPlan.Run(TestData.Parameters(), Plc()), Title,
+                AutoPlanResult result = Ui.Run(() => WinAutoPlan.Run(TestData.Parameters(), TestData.Plc()), Title,
                     form => form.ButtonWithText(way.Item1).PerformClick());
                 Assert.Equal(way.Item2, result.State);
                 Assert.Equal(5, result.Orgs.Count);
@@ -80,7 +74,7 @@ namespace AutoCalc.Win.Tests
             bool shown = false;
             try
             {
-                AutoPlanResult result = Ui.Run(() => WinAutoPlan.Run(null, Plc()), Title, form => { shown = true; form.Close(); });
+                AutoPlanResult result = Ui.Run(() => WinAutoPlan.Run(null, TestData.Plc()), Title, form => { shown = true; form.Close(); });
                 Assert.Null(result);
             }
             finally
