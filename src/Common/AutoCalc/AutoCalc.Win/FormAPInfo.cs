@@ -152,7 +152,7 @@ namespace AutoCalc.Win
                 Height += (CostH + 3);
                 tlpAPInfo.Height += (CostH + 3);
                 tlpAPInfo.RowCount++;
-                link = "lblCostText" + ic.Link;
+                link = ic.Link.ToString();
                 //текст
                 k = new Keysystems.Revizor.Win.Misc.KSLabel(components);
                 k.Name = "lblCostText" + link;

@@ -28,6 +28,7 @@ namespace AutoCalc.Win
 
                 var formAPI = new FormAPInfo(result.Orgs, plc);
                 var dialogResult = formAPI.ShowDialog();
+                formAPI.Dispose();
                 switch (dialogResult)
                 {
                     case DialogResult.OK: result.State = AutoPlanResultState.Applied; break;
